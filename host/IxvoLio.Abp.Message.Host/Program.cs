@@ -1,0 +1,13 @@
+using IxvoLio.Abp.Message;
+using Volo.Abp.Modularity;
+
+var builder = WebApplication.CreateBuilder(args);
+AbpModule.AddApplication<MessageHostModule>(builder.Services);
+var app = builder.Build();
+app.MapControllers();
+app.Run();
+
+[DependsOn(typeof(MessageApplicationModule), typeof(MessageHttpApiModule))]
+public class MessageHostModule : AbpModule;
+
+public partial class Program;

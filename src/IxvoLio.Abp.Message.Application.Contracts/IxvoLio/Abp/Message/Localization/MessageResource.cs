@@ -1,0 +1,3 @@
+namespace IxvoLio.Abp.Message.Localization;
+
+public class MessageResource;

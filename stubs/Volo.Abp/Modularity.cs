@@ -1,0 +1,43 @@
+// Stands in for ABP's module system, which no package source here serves.
+using System.Reflection;
+using Microsoft.Extensions.DependencyInjection;
+
+namespace Volo.Abp.Modularity;
+
+public class DependsOnAttribute(params Type[] types) : Attribute
+{
+    public Type[] Types { get; } = types;
+}
+
+public class ServiceConfigurationContext(IServiceCollection services)
+{
+    public IServiceCollection Services { get; } = services;
+
+    public List<Delegate> PreConfigureActions { get; } = [];
+}
+
+public abstract class AbpModule
+{
+    private ServiceConfigurationContext _context = null!;
+
+    public virtual void PreConfigureServices(ServiceConfigurationContext context) { }
+
+    public virtual void ConfigureServices(ServiceConfigurationContext context) { }
+
+    protected void PreConfigure<T>(Action<T> action) => _context.PreConfigureActions.Add(action);
+
+    protected void Configure<T>(Action<T> action) where T : class => _context.Services.Configure(action);
+
+    public static void AddApplication<TModule>(IServiceCollection services) where TModule : AbpModule
+    {
+        var context = new ServiceConfigurationContext(services);
+        var modules = WithDependencies(typeof(TModule)).Distinct().Select(type => (AbpModule)Activator.CreateInstance(type)!).ToList();
+        modules.ForEach(module => module.PreConfigureServices(module._context = context));
+        modules.ForEach(module => module.ConfigureServices(context));
+    }
+
+    private static IEnumerable<Type> WithDependencies(Type type)
+    {
+        return type.GetCustomAttributes<DependsOnAttribute>().SelectMany(d => d.Types).SelectMany(WithDependencies).Append(type);
+    }
+}
