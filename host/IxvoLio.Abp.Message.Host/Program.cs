@@ -2,7 +2,7 @@ using IxvoLio.Abp.Message;
 using Volo.Abp.Modularity;
 
 var builder = WebApplication.CreateBuilder(args);
-AbpModule.AddApplication<MessageHostModule>(builder.Services);
+builder.Services.AddApplication<MessageHostModule>();
 var app = builder.Build();
 app.MapControllers();
 app.Run();

@@ -1,4 +1,4 @@
-// Stands in for ABP's base types and localization, which no package source here serves.
+// Stand-in for ABP's base types and localization.
 namespace Volo.Abp
 {
     public class RemoteServiceAttribute : Attribute

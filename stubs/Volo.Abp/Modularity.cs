@@ -1,4 +1,4 @@
-// Stands in for ABP's module system, which no package source here serves.
+// Stand-in for ABP's module system.
 using System.Reflection;
 using Microsoft.Extensions.DependencyInjection;
 
@@ -18,7 +18,7 @@ public class ServiceConfigurationContext(IServiceCollection services)
 
 public abstract class AbpModule
 {
-    private ServiceConfigurationContext _context = null!;
+    internal ServiceConfigurationContext _context = null!;
 
     public virtual void PreConfigureServices(ServiceConfigurationContext context) { }
 
@@ -27,8 +27,11 @@ public abstract class AbpModule
     protected void PreConfigure<T>(Action<T> action) => _context.PreConfigureActions.Add(action);
 
     protected void Configure<T>(Action<T> action) where T : class => _context.Services.Configure(action);
+}
 
-    public static void AddApplication<TModule>(IServiceCollection services) where TModule : AbpModule
+public static class ServiceCollectionApplicationExtensions
+{
+    public static void AddApplication<TModule>(this IServiceCollection services) where TModule : AbpModule
     {
         var context = new ServiceConfigurationContext(services);
         var modules = WithDependencies(typeof(TModule)).Distinct().Select(type => (AbpModule)Activator.CreateInstance(type)!).ToList();

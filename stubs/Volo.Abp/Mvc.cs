@@ -1,4 +1,4 @@
-// Stands in for ABP's MVC integration, which no package source here serves.
+// Stand-in for ABP's MVC integration.
 using System.Reflection;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.Extensions.DependencyInjection;
